@@ -1,0 +1,8 @@
+namespace Shared.Data.Entities;
+
+public class EggSize
+{
+    public Guid Id { get; set; }
+    public string Code { get; set; }
+    public string Name { get; set; }
+}
