@@ -1,3 +1,4 @@
+using System.Linq.Expressions;
 using Microsoft.EntityFrameworkCore;
 using Shared.Data;
 
@@ -8,17 +9,18 @@ var options = new DbContextOptionsBuilder<AppDbContext>().UseSqlite($"Data Sourc
 using var db = new AppDbContext(options);
 db.Database.EnsureCreated();
 
-void Print<T>(string name, IQueryable<T> codes) => Console.WriteLine($"{name}: {string.Join(" ", codes)}");
+void Print<T, TCode>(string name, IQueryable<T> table, Expression<Func<T, TCode>> code) =>
+    Console.WriteLine($"{name}: {string.Join(" ", table.OrderBy(code).Select(code))}");
 
-Print(nameof(db.ActivityStatuses), db.ActivityStatuses.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.DocumentTypes), db.DocumentTypes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.EggGrades), db.EggGrades.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.EggGraderTypes), db.EggGraderTypes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.EggProductionSystems), db.EggProductionSystems.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.EggSizes), db.EggSizes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.LocationTypes), db.LocationTypes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.LotTypes), db.LotTypes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.ProductTypes), db.ProductTypes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.ProductionStates), db.ProductionStates.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.StockTrackingTypes), db.StockTrackingTypes.OrderBy(x => x.Code).Select(x => x.Code));
-Print(nameof(db.TerminalScreens), db.TerminalScreens.OrderBy(x => x.Code).Select(x => x.Code));
+Print(nameof(db.ActivityStatuses), db.ActivityStatuses, x => x.Code);
+Print(nameof(db.DocumentTypes), db.DocumentTypes, x => x.Code);
+Print(nameof(db.EggGrades), db.EggGrades, x => x.Code);
+Print(nameof(db.EggGraderTypes), db.EggGraderTypes, x => x.Code);
+Print(nameof(db.EggProductionSystems), db.EggProductionSystems, x => x.Code);
+Print(nameof(db.EggSizes), db.EggSizes, x => x.Code);
+Print(nameof(db.LocationTypes), db.LocationTypes, x => x.Code);
+Print(nameof(db.LotTypes), db.LotTypes, x => x.Code);
+Print(nameof(db.ProductTypes), db.ProductTypes, x => x.Code);
+Print(nameof(db.ProductionStates), db.ProductionStates, x => x.Code);
+Print(nameof(db.StockTrackingTypes), db.StockTrackingTypes, x => x.Code);
+Print(nameof(db.TerminalScreens), db.TerminalScreens, x => x.Code);
